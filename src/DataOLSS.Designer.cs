@@ -16,26 +16,6 @@ namespace SyncOLSSMaster100 {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OPLCalculationDataTable : global::System.Data.TypedTableBase<OPLCalculationRow> {
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event OPLCalculationRowChangeEventHandler OPLCalculationRowDeleting {
-                add {
-                    this.au += value;
-                }
-                remove {
-                    this.au -= value;
-                }
-            }
-
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public event OPLCalculationRowChangeEventHandler OPLCalculationRowDeleted {
-                add {
-                    this.av += value;
-                }
-                remove {
-                    this.av -= value;
-                }
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void AddOPLCalculationRow(OPLCalculationRow row) {

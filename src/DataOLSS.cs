@@ -378,8 +378,6 @@ namespace SyncOLSSMaster100 {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class OPLCalculationDataTable : global::System.Data.TypedTableBase<OPLCalculationRow> {
             
             /// <summary>

@@ -5,7 +5,7 @@ namespace SyncOLSSMaster100
         /// <summary>
         /// Only this list is untyped; header and errors are bound to concrete classes.
         /// </summary>
-        public object ListCustDsfObj { get; set; }
+        public object ListCustValvivioObj { get; set; }
         public HeaderObj HeaderObj { get; set; }
         public string StatusCode { get; set; }
         public string Message { get; set; }

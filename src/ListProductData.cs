@@ -5,7 +5,7 @@ namespace SyncOLSSMaster100
         /// <summary>
         /// The product list stays object, while header and errors deserialize into typed classes.
         /// </summary>
-        public object ListAssetMasterDsfObj { get; set; }
+        public object ListAssetMasterValvivioObj { get; set; }
         public HeaderObj HeaderObj { get; set; }
         public string StatusCode { get; set; }
         public string Message { get; set; }

@@ -5,7 +5,7 @@ namespace SyncOLSSMaster100
         /// <summary>
         /// Supplier list stays untyped; callers must cast it before reading vendor records.
         /// </summary>
-        public object ListVendorDsfObj { get; set; }
+        public object ListVendorValvivioObj { get; set; }
         public HeaderObj HeaderObj { get; set; }
         public string StatusCode { get; set; }
         public string Message { get; set; }

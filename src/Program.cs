@@ -14,7 +14,7 @@ namespace SyncOLSSMaster100
 
             // One timestamp is shared by the key record and every sync so they all carry the same
             // run time.
-            new process().AdInsKey(processrundate);
+            new process().SoltaFenKey(processrundate);
             new process().SyncCustomer(processrundate);
             new process().SyncProduct(processrundate);
             new process().SyncSuplier(processrundate);
