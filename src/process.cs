@@ -86,7 +86,7 @@ namespace SyncOLSSMaster100
                             DataTable dataTablePersonals = u.ToDataTable(customerPersonal.CustPersonalObj.ToString(), "MobilePhnNo1");
                             foreach (DataRow rowPersonal in dataTablePersonals.Rows)
                             {
-                                Phone = System.Text.RegularExpressions.Regex.Replace(rowPersonal["MobilePhnNo1"].ToString(), "s", "");
+                                Phone = System.Text.RegularExpressions.Regex.Replace(rowPersonal["MobilePhnNo1"].ToString(), @"\s", "");
                             }
                         }
                     }
@@ -110,7 +110,7 @@ namespace SyncOLSSMaster100
                                         CustName = CustName + ". " + rowMasterType["Descr"].ToString().Replace(".", "");
                                     }
                                 }
-                                Phone = System.Text.RegularExpressions.Regex.Replace((PhnArea1 + Phn1), "s", "");
+                                Phone = System.Text.RegularExpressions.Regex.Replace((PhnArea1 + Phn1), @"\s", "");
                             }
                         }
                     }
