@@ -932,7 +932,7 @@ namespace SyncOLSSMaster100
                         message.IsBodyHtml = true;
                         message.DeliveryNotificationOptions =
                         DeliveryNotificationOptions.OnFailure;
-                        ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
+                        ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
                         client.Send(message);
                     }
                     Console.WriteLine("Email monitoring sent");
