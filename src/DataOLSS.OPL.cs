@@ -2,6 +2,87 @@ namespace SyncOLSSMaster100 {
     
     
     public partial class DataOLSS {
+        
+        private OPLCalculationDataTable tableOPLCalculation;
+        
+        private OPLFinanceConditionDataTable tableOPLFinanceCondition;
+        
+        private OPLBasicConditionDataTable tableOPLBasicCondition;
+        
+        private ProductDataTable tableProduct;
+        
+        private global::System.Data.DataRelation relationFK_Product;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public DataOLSS() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public OPLCalculationDataTable OPLCalculation {
+            get {
+                return this.tableOPLCalculation;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public OPLFinanceConditionDataTable OPLFinanceCondition {
+            get {
+                return this.tableOPLFinanceCondition;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public OPLBasicConditionDataTable OPLBasicCondition {
+            get {
+                return this.tableOPLBasicCondition;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public ProductDataTable Product {
+            get {
+                return this.tableProduct;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "DataOLSS";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/DataOLSS.xsd";
+            this.EnforceConstraints = true;
+            this.tableOPLCalculation = new OPLCalculationDataTable();
+            base.Tables.Add(this.tableOPLCalculation);
+            this.tableOPLFinanceCondition = new OPLFinanceConditionDataTable();
+            base.Tables.Add(this.tableOPLFinanceCondition);
+            this.tableOPLBasicCondition = new OPLBasicConditionDataTable();
+            base.Tables.Add(this.tableOPLBasicCondition);
+            this.tableProduct = new ProductDataTable();
+            base.Tables.Add(this.tableProduct);
+            this.relationFK_Product = new global::System.Data.DataRelation("FK_Product", new global::System.Data.DataColumn[] {
+                        this.tableProduct.IdProductColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOPLCalculation.Columns["IdProduct"]}, false);
+            this.Relations.Add(this.relationFK_Product);
+        }
+        
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         public delegate void OPLCalculationRowChangeEventHandler(object sender, OPLCalculationRowChangeEvent e);
         
@@ -12,6 +93,15 @@ namespace SyncOLSSMaster100 {
         public delegate void OPLBasicConditionRowChangeEventHandler(object sender, OPLBasicConditionRowChangeEvent e);
         
         public partial class OPLFinanceConditionDataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public OPLFinanceConditionDataTable() {
+                this.TableName = "OPLFinanceCondition";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
             
             private global::System.Data.DataColumn columnIdOPLCalculation;
             
@@ -136,6 +226,106 @@ namespace SyncOLSSMaster100 {
         }
         
         public partial class OPLBasicConditionDataTable {
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event OPLBasicConditionRowChangeEventHandler OPLBasicConditionRowChanging {
+                add {
+                    this.oPLBasicConditionRowChanging += value;
+                }
+                remove {
+                    this.oPLBasicConditionRowChanging -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event OPLBasicConditionRowChangeEventHandler OPLBasicConditionRowChanged {
+                add {
+                    this.oPLBasicConditionRowChanged += value;
+                }
+                remove {
+                    this.oPLBasicConditionRowChanged -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event OPLBasicConditionRowChangeEventHandler OPLBasicConditionRowDeleting {
+                add {
+                    this.oPLBasicConditionRowDeleting += value;
+                }
+                remove {
+                    this.oPLBasicConditionRowDeleting -= value;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event OPLBasicConditionRowChangeEventHandler OPLBasicConditionRowDeleted {
+                add {
+                    this.oPLBasicConditionRowDeleted += value;
+                }
+                remove {
+                    this.oPLBasicConditionRowDeleted -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public OPLBasicConditionRow NewOPLBasicConditionRow() {
+                return ((OPLBasicConditionRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new OPLBasicConditionRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(OPLBasicConditionRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.oPLBasicConditionRowChanged != null)) {
+                    this.oPLBasicConditionRowChanged(this, new OPLBasicConditionRowChangeEvent(((OPLBasicConditionRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.oPLBasicConditionRowChanging != null)) {
+                    this.oPLBasicConditionRowChanging(this, new OPLBasicConditionRowChangeEvent(((OPLBasicConditionRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.oPLBasicConditionRowDeleted != null)) {
+                    this.oPLBasicConditionRowDeleted(this, new OPLBasicConditionRowChangeEvent(((OPLBasicConditionRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.oPLBasicConditionRowDeleting != null)) {
+                    this.oPLBasicConditionRowDeleting(this, new OPLBasicConditionRowChangeEvent(((OPLBasicConditionRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public void RemoveOPLBasicConditionRow(OPLBasicConditionRow row) {
+                this.Rows.Remove(row);
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
