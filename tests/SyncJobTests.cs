@@ -134,7 +134,7 @@ namespace SyncOLSSMaster100.Tests
         [Fact]
         public void NoDataLogsZeroTotalsAndMovesTheJobDates()
         {
-            ProgramRun.ResetDatabase("2026-01-01 00:00:00");
+            ProgramRun.ResetDatabase("2025-12-01 00:00:00");
             ProgramRun run = ProgramRun.Start(api);
 
             Assert.Equal(3, Regex.Matches(run.Log, "<TotalSelect = >0</TotalSelect = ><TotalInsert = >0</TotalInsert = ><TotalUpdate = >0</TotalUpdate = >").Count);
