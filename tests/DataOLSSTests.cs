@@ -10,15 +10,13 @@ namespace SyncOLSSMaster100.Tests
 {
     public class DataOLSSTests
     {
-        // AddOPLCalculationRow takes one argument per column: those not named here get their type's default.
         static DataOLSS.OPLCalculationRow AddCalculation(DataOLSS data, DataOLSS.ProductRow product)
         {
             Dictionary<string, object> values = new Dictionary<string, object> {
                 { "OPLCalculationNumber", "OPL-1" }, { "ProductCode", "P-1" }, { "CustomerCode", "C-1" }, { "CreateBy", "tester" },
                 { "parentProductRowByFK_Product", product } };
             MethodInfo add = typeof(DataOLSS.OPLCalculationDataTable).GetMethods().Single(m => m.Name == "AddOPLCalculationRow" && m.GetParameters().Length > 1);
-            return (DataOLSS.OPLCalculationRow)add.Invoke(data.OPLCalculation, add.GetParameters()
-                .Select(p => values.TryGetValue(p.Name, out object v) ? v : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray());
+            return (DataOLSS.OPLCalculationRow)add.Invoke(data.OPLCalculation, OplTableAdapterTests.Arguments(add, values));
         }
 
         [Fact]

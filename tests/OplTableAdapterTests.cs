@@ -12,11 +12,17 @@ namespace SyncOLSSMaster100.Tests
     {
         internal const string TestDb = "Host=127.0.0.1;Port=5432;Database=olss_test;Username=olss;Password=olss";
 
-        // The adapters take one argument per column; those not named here are passed as null.
+        // The adapters and AddOPLCalculationRow take one argument per column: those not named here
+        // get their type's default (null for strings and nullable values).
+        internal static object[] Arguments(MethodInfo method, Dictionary<string, object> values)
+        {
+            return method.GetParameters().Select(p => values.TryGetValue(p.Name, out object v) ? v : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+        }
+
         static int Call(object adapter, int argumentCount, Dictionary<string, object> values)
         {
             MethodInfo method = adapter.GetType().GetMethods().Single(m => m.Name == (argumentCount > 100 ? "Update" : "Insert") && m.GetParameters().Length == argumentCount);
-            return (int)method.Invoke(adapter, method.GetParameters().Select(p => values.TryGetValue(p.Name, out object v) ? v : null).ToArray());
+            return (int)method.Invoke(adapter, Arguments(method, values));
         }
 
         internal static object Scalar(string sql)
