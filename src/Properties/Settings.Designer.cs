@@ -16,8 +16,7 @@ namespace SyncOLSSMaster100.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=203.0.113.38\\SQLEXP2012;Initial Catalog=olss_prod_sync" +
-            ";Persist Security Info=True;User ID=sa;Password=<password>;MultipleActiveResulte" +
-            "tSets=True")]
+            ";Integrated Security=True;MultipleActiveResultSets=True")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         public string DBOLSS {
             get {
