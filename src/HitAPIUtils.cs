@@ -24,9 +24,8 @@ namespace SyncOLSSMaster100
                 foreach (string HP in headerParam.Split(new string[] { ";" }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     var custHeadKey = HP.Split(':')[0];
-                    // Only the text before a second colon is kept, so values containing colons are
-                    // truncated.
-                    var custHeadValue = HP.Split(':')[1];
+                    // Only the first colon splits, so a value may hold colons of its own.
+                    var custHeadValue = HP.Split(new char[] { ':' }, 2)[1];
                     httpWebReq.Headers.Add(custHeadKey, custHeadValue);
                 }
                 // Writes a request body even for GET, and HttpWebRequest throws when GET sends

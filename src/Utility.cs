@@ -34,7 +34,7 @@ namespace SyncOLSSMaster100
         {
             DataTable dataTable = new DataTable();
             // A single JSON object is wrapped in brackets so it parses as a one-element array.
-            JArray jArray = JArray.Parse(json.Substring(0, 1) == "[" ? json : "[" + json + "]");
+            JArray jArray = JArray.Parse(json.TrimStart().StartsWith("[") ? json : "[" + json + "]");
 
             // Columns are collected across all objects first, so objects lacking a field still get
             // a row with that column left null.
@@ -43,9 +43,7 @@ namespace SyncOLSSMaster100
                 foreach (JToken token in root)
                 {
                     JProperty child = token as JProperty;
-                    // The match is a substring test on selectedField, so a field name inside a
-                    // longer selected name also counts.
-                    if ((child != null) && (selectedField.Contains(child.Name)))
+                    if ((child != null) && (selectedField.Split(',').Contains(child.Name)))
                     {
                         if (dataTable.Columns[child.Name] == null)
                         {
@@ -63,7 +61,7 @@ namespace SyncOLSSMaster100
                 foreach (JToken token in root)
                 {
                     JProperty child = token as JProperty;
-                    if ((child != null) && (selectedField.Contains(child.Name)))
+                    if ((child != null) && (selectedField.Split(',').Contains(child.Name)))
                     {
                         row[child.Name] = child.Value.ToString();
                     }

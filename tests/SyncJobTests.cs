@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -163,6 +165,17 @@ namespace SyncOLSSMaster100.Tests
             Assert.Contains("Code : 401, Description : SoltaFenKey, API", run.Log);
             Assert.Equal(3, Regex.Matches(run.Log, "The remote server returned an error: \\(401\\) Unauthorized").Count);
             Assert.Equal(0L, OplTableAdapterTests.Scalar("SELECT (SELECT count(*) FROM Customer) + (SELECT count(*) FROM ProductModel) + (SELECT count(*) FROM Supplier)"));
+        }
+    }
+
+    public class UtilityTests
+    {
+        [Fact]
+        public void ToDataTableTakesOnlyTheSelectedFields()
+        {
+            DataTable table = new Utility().ToDataTable("{\"CustId\":\"7\",\"Id\":\"8\"}", "CustId");
+
+            Assert.Equal(new[] { "CustId" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
         }
     }
 }
