@@ -487,6 +487,7 @@ namespace SyncOLSSMaster100
                                 {
                                     string ProductBrandAPIBody2 = uAPI.HitAPIbyUrlParams(u.GetConfigSetting("ProductBrandAPIUrl"), u.GetConfigSetting("ProductAPIBrandRawData").Replace("#id", string.IsNullOrEmpty(ProdCatCode) ? "0" : ProdCatCode));
                                     DataTable dataTable2 = u.ToDataTable(ProductBrandAPIBody2, "AssetCode,ParentId");
+                                    ProdCatCode = "";
                                     if (dataTable2.Rows.Count > 0)
                                     {
                                         foreach (DataRow rowParent in dataTable2.Rows)
@@ -960,7 +961,7 @@ namespace SyncOLSSMaster100
             }
             catch (Exception ex)
             {
-                WriteLogException("CreateFile " + ex.ToString());
+                Console.WriteLine("CreateFile " + ex.ToString());
             }
         }
         public bool SuccessOrFailed(string PathLog, string Master, DateTime SSync)

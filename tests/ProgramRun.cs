@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using Xunit;
 
@@ -75,6 +77,12 @@ namespace SyncOLSSMaster100.Tests
 
         public static ProgramRun Start(ApiStandIn api, params (string Key, string Value)[] settings)
         {
+            return Start(api, (folder, environment) => { }, settings);
+        }
+
+        // prepare is handed the program's folder and environment before it starts.
+        public static ProgramRun Start(ApiStandIn api, Action<string, IDictionary<string, string>> prepare, params (string Key, string Value)[] settings)
+        {
             string folder = Path.Combine(Directory.CreateTempSubdirectory("olss-run-").FullName, "app");
             string built = Path.Combine(ApiStandIn.Root, "src", "bin", ApiStandIn.Configuration, "net10.0");
             foreach (string file in Directory.GetFiles(built, "*", SearchOption.AllDirectories))
@@ -91,9 +99,15 @@ namespace SyncOLSSMaster100.Tests
             config.Save(configFile);
 
             ProgramRun run = new ProgramRun { Started = DateTime.Now };
-            Process process = ApiStandIn.Start("dotnet", Path.Combine(folder, "SyncOLSSMaster100.dll"));
-            run.Output = process.StandardOutput.ReadToEnd();
-            process.WaitForExit();
+            ProcessStartInfo start = new ProcessStartInfo("dotnet", Path.Combine(folder, "SyncOLSSMaster100.dll")) { RedirectStandardOutput = true, RedirectStandardError = true };
+            prepare(folder, start.Environment);
+            Process process = Process.Start(start);
+            process.BeginErrorReadLine();
+            // A run that hangs is ended after a minute, so that its test fails instead of waiting.
+            Task<string> output = process.StandardOutput.ReadToEndAsync();
+            if (!process.WaitForExit(60000))
+                process.Kill(true);
+            run.Output = output.Result;
             // The log path is Windows path text, so on Linux it names a file beside the program's folder.
             string log = Directory.GetFiles(Path.GetDirectoryName(folder), "app\\Log\\Lorrolio_synclog_*.txt").SingleOrDefault();
             run.Log = log == null ? "" : File.ReadAllText(log);

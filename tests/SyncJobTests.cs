@@ -121,6 +121,29 @@ namespace SyncOLSSMaster100.Tests
         }
 
         [Fact]
+        public void ProductSyncEndsAtAParentMissingFromTheApi()
+        {
+            ProgramRun.ResetDatabase();
+            string data = File.ReadAllText(api.DataFile);
+            File.WriteAllText(api.DataFile, data.Replace("\"HierarchyLvl\": 2, \"ParentId\": 1,", "\"HierarchyLvl\": 2, \"ParentId\": 99,"));
+            ProgramRun run = ProgramRun.Start(api);
+            File.WriteAllText(api.DataFile, data);
+
+            Assert.Contains("Done Sync Success..", run.Output);
+            Assert.Equal("|TYT-AVZ", OplTableAdapterTests.Scalar("SELECT ProductBrandCode || '|' || ModelCode FROM ProductModel WHERE ProductModelCode = 'TYT-AVZ-G'"));
+        }
+
+        [Fact]
+        public void LogFileThatCannotBeCreatedIsReportedOnTheConsole()
+        {
+            ProgramRun.ResetDatabase();
+            ProgramRun run = ProgramRun.Start(api, (folder, environment) =>
+                Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(folder), "app\\Log\\Lorrolio_synclog_" + DateTime.UtcNow.ToString("dd-MM-yyyy") + ".txt")));
+
+            Assert.Contains("CreateFile System.UnauthorizedAccessException", run.Output);
+        }
+
+        [Fact]
         public void ManualRunSyncsTheDateRangeAndLeavesJobDates()
         {
             ProgramRun.ResetDatabase();
