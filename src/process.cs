@@ -36,8 +36,8 @@ namespace SyncOLSSMaster100
                 int totalInsert = 0;
                 int totalSelect = 0;
                 int totalUpdate = 0;
-                string SStartSync = (RunManualCustomer == "true") ? DateTime.Parse(StartDate).ToString("yyyy-MM-dd HH:mm:ss") : columnLastSync.Value.ToString("yyyy-MM-dd HH:mm:ss");
-                string SEndSync = (RunManualCustomer == "true") ? DateTime.Parse(EndDate).AddDays(1).ToString("yyyy-MM-dd HH:mm:ss") : sSync.ToString("yyyy-MM-dd HH:mm:ss");
+                string SStartSync = (RunManualCustomer == "true") ? DateTime.Parse(StartDate).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : columnLastSync.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                string SEndSync = (RunManualCustomer == "true") ? DateTime.Parse(EndDate).AddDays(1).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : sSync.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 
                 string CustomerAPIBody = uAPI.HitAPIbyUrlParams(u.GetConfigSetting("CustomerAPIListByUpdateDateUrl"), u.GetConfigSetting("CustomerAPIListByUpdateDateRawData").Replace("#startDateTime", SStartSync).Replace("#endDateTime", SEndSync));
                 if (!IsAPISuccessOrFailed(CustomerAPIBody, "Customer", "ListDataUpdate", RunManualCustomer, StartSync, (RunManualCustomer == "true" ? DateTime.Parse(StartDate) : columnLastSync.Value), (RunManualCustomer == "true" ? DateTime.Parse(EndDate).AddDays(1) : sSync), u.GetConfigSetting("CustomerAPIListByUpdateDateUrl"), u.GetConfigSetting("CustomerAPIListByUpdateDateRawData").Replace("#startDateTime", SStartSync).Replace("#endDateTime", SEndSync)))
@@ -271,7 +271,7 @@ namespace SyncOLSSMaster100
                 Console.WriteLine("Success Sync Customer");
 
                 //monitoring
-                string PathLog = new Utility().AppPath() + "\\Log\\Lorrolio_synclog_" + sSync.ToString("dd-MM-yyyy") + ".txt";
+                string PathLog = new Utility().AppPath() + "\\Log\\Lorrolio_synclog_" + DateTime.UtcNow.Date.ToString("dd-MM-yyyy") + ".txt";
                 bool IsSuccessCustomer = SuccessOrFailed(PathLog, "Customer", sSync);
                 if (RunManualCustomer != "true")
                 {
@@ -326,8 +326,8 @@ namespace SyncOLSSMaster100
                 int totalInsert = 0;
                 int totalSelect = 0;
                 int totalUpdate = 0;
-                string SStartSync = (RunManualProduct == "true") ? DateTime.Parse(StartDate).ToString("yyyy-MM-dd HH:mm:ss") : columnLastSync.Value.ToString("yyyy-MM-dd HH:mm:ss");
-                string SEndSync = (RunManualProduct == "true") ? DateTime.Parse(EndDate).AddDays(1).ToString("yyyy-MM-dd HH:mm:ss") : sSync.ToString("yyyy-MM-dd HH:mm:ss");
+                string SStartSync = (RunManualProduct == "true") ? DateTime.Parse(StartDate).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : columnLastSync.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                string SEndSync = (RunManualProduct == "true") ? DateTime.Parse(EndDate).AddDays(1).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : sSync.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 
                 string ProductAPIBody = uAPI.HitAPIbyUrlParams(u.GetConfigSetting("ProductAPIListByUpdateDateUrl"), u.GetConfigSetting("ProductAPIListByUpdateDateRawData").Replace("#startDateTime", SStartSync).Replace("#endDateTime", SEndSync));
                 if (!IsAPISuccessOrFailed(ProductAPIBody, "Product", "ListDataUpdate", RunManualProduct, StartSync, (RunManualProduct == "true" ? DateTime.Parse(StartDate) : columnLastSync.Value), (RunManualProduct == "true" ? DateTime.Parse(EndDate).AddDays(1) : sSync), u.GetConfigSetting("ProductAPIListByUpdateDateUrl"), u.GetConfigSetting("ProductAPIListByUpdateDateRawData").Replace("#startDateTime", SStartSync).Replace("#endDateTime", SEndSync)))
@@ -534,7 +534,7 @@ namespace SyncOLSSMaster100
                 Console.WriteLine("Success Sync Product");
 
                 //monitoring
-                string PathLog = new Utility().AppPath() + "\\Log\\Lorrolio_synclog_" + sSync.ToString("dd-MM-yyyy") + ".txt";
+                string PathLog = new Utility().AppPath() + "\\Log\\Lorrolio_synclog_" + DateTime.UtcNow.Date.ToString("dd-MM-yyyy") + ".txt";
                 bool IsSuccessProduct = SuccessOrFailed(PathLog, "Product", sSync);
                 if (RunManualProduct != "true")
                 {
@@ -586,8 +586,8 @@ namespace SyncOLSSMaster100
                 int totalInsert = 0;
                 int totalSelect = 0;
                 int totalUpdate = 0;
-                string SStartSync = (RunManualSupplier == "true") ? DateTime.Parse(StartDate).ToString("yyyy-MM-dd HH:mm:ss") : columnLastSync.Value.ToString("yyyy-MM-dd HH:mm:ss");
-                string SEndSync = (RunManualSupplier == "true") ? DateTime.Parse(EndDate).AddDays(1).ToString("yyyy-MM-dd HH:mm:ss") : sSync.ToString("yyyy-MM-dd HH:mm:ss");
+                string SStartSync = (RunManualSupplier == "true") ? DateTime.Parse(StartDate).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : columnLastSync.Value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                string SEndSync = (RunManualSupplier == "true") ? DateTime.Parse(EndDate).AddDays(1).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : sSync.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 
                 string SupplierAPIBody = uAPI.HitAPIbyUrlParams(u.GetConfigSetting("SupplierAPIListByUpdateDateUrl"), u.GetConfigSetting("SupplierAPIListByUpdateDateRawData").Replace("#startDateTime", SStartSync).Replace("#endDateTime", SEndSync));
                 if (!IsAPISuccessOrFailed(SupplierAPIBody, "Supplier", "ListDataUpdate", RunManualSupplier, StartSync, (RunManualSupplier == "true" ? DateTime.Parse(StartDate) : columnLastSync.Value), (RunManualSupplier == "true" ? DateTime.Parse(EndDate).AddDays(1) : sSync), u.GetConfigSetting("SupplierAPIListByUpdateDateUrl"), u.GetConfigSetting("SupplierAPIListByUpdateDateRawData").Replace("#startDateTime", SStartSync).Replace("#endDateTime", SEndSync)))
@@ -712,7 +712,7 @@ namespace SyncOLSSMaster100
                 #endregion
 
                 //monitoring
-                string PathLog = new Utility().AppPath() + "\\Log\\Lorrolio_synclog_" + sSync.ToString("dd-MM-yyyy") + ".txt";
+                string PathLog = new Utility().AppPath() + "\\Log\\Lorrolio_synclog_" + DateTime.UtcNow.Date.ToString("dd-MM-yyyy") + ".txt";
 
                 string AutoCustomer = ConfigurationManager.AppSettings["RunManualCustomer"].ToString().ToLower();
                 string AutoProduct = ConfigurationManager.AppSettings["RunManualProduct"].ToString().ToLower();
@@ -875,7 +875,7 @@ namespace SyncOLSSMaster100
                                 lineswitch += 1;
                             }
                         }
-                        SendEmail(u.GetConfigSetting("EmailSubjectConditionSuccess"), "Sync period, <b style='background-color:yellow;'>" + DateTime.Parse(firstSyncdate).ToString("dd MMMM yyyy HH:mm") + " - " + DateTime.Parse(lastSyncdate).ToString("dd MMMM yyyy HH:mm") + "</b>.</br>Customer&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;: total data " + totalSelectCustomer + ", total insert " + totalInsertCustomer + ", total update " + totalUpdateCustomer + "</br>Product &nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;: total data " + totalSelectProduct + ", total insert " + totalInsertProduct + ", total update " + totalUpdateProduct + "</br>Supplier&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;: total data " + totalSelectSupplier + ", total insert " + totalInsertSupplier + ", total update " + totalUpdateSupplier);
+                        SendEmail(u.GetConfigSetting("EmailSubjectConditionSuccess"), "Sync period, <b style='background-color:yellow;'>" + DateTime.Parse(firstSyncdate, CultureInfo.InvariantCulture).ToString("dd MMMM yyyy HH:mm") + " - " + DateTime.Parse(lastSyncdate, CultureInfo.InvariantCulture).ToString("dd MMMM yyyy HH:mm") + "</b>.</br>Customer&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;: total data " + totalSelectCustomer + ", total insert " + totalInsertCustomer + ", total update " + totalUpdateCustomer + "</br>Product &nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;: total data " + totalSelectProduct + ", total insert " + totalInsertProduct + ", total update " + totalUpdateProduct + "</br>Supplier&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;: total data " + totalSelectSupplier + ", total insert " + totalInsertSupplier + ", total update " + totalUpdateSupplier);
                     }
                     break;
                 }
@@ -910,7 +910,7 @@ namespace SyncOLSSMaster100
                         client.Timeout = Int32.Parse(EmailTimeOut);
                         client.DeliveryMethod = SmtpDeliveryMethod.Network;
                         client.UseDefaultCredentials = Boolean.Parse(EmailUseDefaultCredentials);
-                        client.Credentials = Boolean.Parse(EmailUseDefaultCredentials) ? new System.Net.NetworkCredential(EmailUserName, EmailPassword) : null;
+                        client.Credentials = Boolean.Parse(EmailUseDefaultCredentials) ? System.Net.CredentialCache.DefaultNetworkCredentials : new System.Net.NetworkCredential(EmailUserName, EmailPassword);
                         MailMessage message = new MailMessage();
                         message.Subject = EmailSubject;
                         message.From = new MailAddress(EmailFromAddress, EmailFromDisplayName);
@@ -976,7 +976,7 @@ namespace SyncOLSSMaster100
                     {
                         int startIndex = line.IndexOf("<StartSync = >") + 14;
                         int endIndex = line.IndexOf("</StartSync = >", startIndex);
-                        if (DateTime.Parse(line.Substring(startIndex, endIndex - startIndex)).Ticks >= SSync.Ticks && line.Contains(Master))
+                        if (DateTime.Parse(line.Substring(startIndex, endIndex - startIndex), CultureInfo.InvariantCulture).Ticks >= SSync.Ticks && line.Contains(Master))
                         {
                             isSuccess = true;
                             break;
@@ -1099,7 +1099,7 @@ namespace SyncOLSSMaster100
                     string AutoCustomer = u.GetConfigSetting("RunManualCustomer").ToLower();
                     string AutoProduct = u.GetConfigSetting("RunManualProduct").ToLower();
 
-                    string datelog = endDate.ToString("dd-MM-yyyy");
+                    string datelog = DateTime.UtcNow.Date.ToString("dd-MM-yyyy");
                     string PathLog = new Utility().AppPath() + "\\Log\\Lorrolio_synclog_" + datelog + ".txt";
 
                     bool IsSuccessCustomer = SuccessOrFailed(PathLog, "Customer", endDate);
