@@ -34,8 +34,6 @@ namespace SyncOLSSMaster100
                 streamWriterReq.Write(querystring);
                 streamWriterReq.Close();
 
-                streamWriterReq = null;
-
                 // Non-success status codes surface as WebException here rather than as returned
                 // text.
                 using (WebResponse response = httpWebReq.GetResponse())
