@@ -129,7 +129,7 @@ namespace SyncOLSSMaster100
                         DataRow rowAddress = query.Where(x => x.Field<string>("MrCustAddrTypeCode") == (CustTypeCode == u.GetConfigSetting("CustomerAPICustomerPersonalType") ? u.GetConfigSetting("CustomerAPIAddressPersonalType") : u.GetConfigSetting("CustomerAPIAddressCompanyType"))).FirstOrDefault();
                         if (rowAddress != null)
                         {
-                            string ProvCityAPIUrl = "";
+                            string ProvDistrictName = "";
                             bool isZipcode = u.IsNumeric(rowAddress["Zipcode"].ToString());
 
                             string CustomerAddressProvinceAPIBody = uAPI.HitAPIbyUrlParams(u.GetConfigSetting("CustomerAddressProvinceAPIUrl"), u.GetConfigSetting("CustomerAPIAddressProvinceRawData").Replace("#zipcode", isZipcode ? JSONValidator(rowAddress["Zipcode"].ToString()) : "0"));
@@ -140,7 +140,7 @@ namespace SyncOLSSMaster100
                             {
                                 if (rowProv["StatusCode"].ToString() == "200")
                                 {
-                                    ProvCityAPIUrl = rowProv["ProvDistrictName"].ToString();
+                                    ProvDistrictName = rowProv["ProvDistrictName"].ToString();
                                 }
                             }
 
@@ -149,7 +149,7 @@ namespace SyncOLSSMaster100
                                 + (u.IsNotNULLEmptyWhitespace(rowAddress["AreaCode2"].ToString()) ? " KEL." + rowAddress["AreaCode2"].ToString() : "")
                                 + (u.IsNotNULLEmptyWhitespace(rowAddress["AreaCode1"].ToString()) ? " KEC." + rowAddress["AreaCode1"].ToString() : "")
                                 + (u.IsNotNULLEmptyWhitespace(rowAddress["City"].ToString()) ? " KOTA/KAB." + rowAddress["City"].ToString() : "")
-                                + " " + ProvCityAPIUrl + " " + (isZipcode ? rowAddress["Zipcode"].ToString() : "");
+                                + " " + ProvDistrictName + " " + (isZipcode ? rowAddress["Zipcode"].ToString() : "");
                         }
 
                         #region Tax Address
@@ -162,7 +162,7 @@ namespace SyncOLSSMaster100
                             DataRow rowAddressTax = queryTax.Where(x => x.Field<string>("MrCustAddrTypeCode") == u.GetConfigSetting("CustomerAPINPWPAddressCompanyType")).FirstOrDefault();
                             if (rowAddressTax != null)
                             {
-                                string ProvCityAPIUrl = "";
+                                string ProvDistrictName = "";
                                 bool isZipcode = u.IsNumeric(rowAddressTax["Zipcode"].ToString());
 
                                 string CustomerAddressProvinceAPIBody = uAPI.HitAPIbyUrlParams(u.GetConfigSetting("CustomerAddressProvinceAPIUrl"), u.GetConfigSetting("CustomerAPIAddressProvinceRawData").Replace("#zipcode", isZipcode ? JSONValidator(rowAddressTax["Zipcode"].ToString()) : "0"));
@@ -173,7 +173,7 @@ namespace SyncOLSSMaster100
                                 {
                                     if (rowProv["StatusCode"].ToString() == "200")
                                     {
-                                        ProvCityAPIUrl = rowProv["ProvDistrictName"].ToString();
+                                        ProvDistrictName = rowProv["ProvDistrictName"].ToString();
                                     }
                                 }
 
@@ -182,7 +182,7 @@ namespace SyncOLSSMaster100
                                 + (u.IsNotNULLEmptyWhitespace(rowAddressTax["AreaCode2"].ToString()) ? " KEL." + rowAddressTax["AreaCode2"].ToString() : "")
                                 + (u.IsNotNULLEmptyWhitespace(rowAddressTax["AreaCode1"].ToString()) ? " KEC." + rowAddressTax["AreaCode1"].ToString() : "")
                                 + (u.IsNotNULLEmptyWhitespace(rowAddressTax["City"].ToString()) ? " KOTA/KAB." + rowAddressTax["City"].ToString() : "")
-                                + " " + ProvCityAPIUrl + " " + (isZipcode ? rowAddressTax["Zipcode"].ToString() : "");
+                                + " " + ProvDistrictName + " " + (isZipcode ? rowAddressTax["Zipcode"].ToString() : "");
                             }
                         }
                         #endregion
@@ -377,9 +377,9 @@ namespace SyncOLSSMaster100
                             var QueryFilter = from order in pbdata.AsEnumerable()
                                               where order.Field<string>("ProductBrandCode") == AssetCode
                                               select order;
-                            int row4 = QueryFilter.Count();
+                            int brandCount = QueryFilter.Count();
 
-                            if (row4 == 0)
+                            if (brandCount == 0)
                             {
                                 productBrandTableAdapter.Insert(AssetCode, AssetName, "");
                             }
@@ -405,9 +405,9 @@ namespace SyncOLSSMaster100
                         var QueryFilter = from order in pbdata.AsEnumerable()
                                           where order.Field<string>("ProductCategoryCode") == AssetCategoryCode
                                           select order;
-                        int row1 = QueryFilter.Count();
+                        int categoryCount = QueryFilter.Count();
 
-                        if (row1 == 0)
+                        if (categoryCount == 0)
                         {
                             productCategoryTableAdapter.Insert(AssetCategoryCode, AssetCategoryName, "");
                             totalInsert += 1;
@@ -434,20 +434,19 @@ namespace SyncOLSSMaster100
                         var QueryFilter = from order in pbdata.AsEnumerable()
                                           where order.Field<string>("ProductType") == AssetTypeName
                                           select order;
-                        int row1 = QueryFilter.Count();
+                        int typeCount = QueryFilter.Count();
 
-                        if (row1 == 0)
+                        if (typeCount == 0)
                         {
                             productTypeTableAdapter.Insert(AssetTypeName, "");
                         }
                         #endregion
                     }
 
-                    DataTable table = brand;
                     string ProdModelCode = "";
-                    if (table.Rows.Count > 0)
+                    if (brand.Rows.Count > 0)
                     {
-                        foreach (DataRow rowProdModel in table.Rows)
+                        foreach (DataRow rowProdModel in brand.Rows)
                         {
                             ProdModelCode = rowProdModel["AssetCode"].ToString();
                             AssetName = rowProdModel["AssetName"].ToString();
@@ -474,8 +473,8 @@ namespace SyncOLSSMaster100
                             string ModelCode = "";
                             string ProdCatCode = "";
                             string BrandCode = "";
-                            string ProductBrandAPIBody1 = uAPI.HitAPIbyUrlParams(u.GetConfigSetting("ProductBrandAPIUrl"), u.GetConfigSetting("ProductAPIBrandRawData").Replace("#id", string.IsNullOrEmpty(ParentId) ? "0" : ParentId));
-                            DataTable parent = u.ToDataTable(ProductBrandAPIBody1, "AssetCode,ParentId");
+                            string ProductParentAPIBody = uAPI.HitAPIbyUrlParams(u.GetConfigSetting("ProductBrandAPIUrl"), u.GetConfigSetting("ProductAPIBrandRawData").Replace("#id", string.IsNullOrEmpty(ParentId) ? "0" : ParentId));
+                            DataTable parent = u.ToDataTable(ProductParentAPIBody, "AssetCode,ParentId");
                             if (parent.Rows.Count > 0)
                             {
                                 foreach (DataRow rowParent in parent.Rows)
@@ -485,12 +484,12 @@ namespace SyncOLSSMaster100
                                 }
                                 while (!string.IsNullOrEmpty(ProdCatCode))
                                 {
-                                    string ProductBrandAPIBody2 = uAPI.HitAPIbyUrlParams(u.GetConfigSetting("ProductBrandAPIUrl"), u.GetConfigSetting("ProductAPIBrandRawData").Replace("#id", string.IsNullOrEmpty(ProdCatCode) ? "0" : ProdCatCode));
-                                    DataTable dataTable2 = u.ToDataTable(ProductBrandAPIBody2, "AssetCode,ParentId");
+                                    string ProductAncestorAPIBody = uAPI.HitAPIbyUrlParams(u.GetConfigSetting("ProductBrandAPIUrl"), u.GetConfigSetting("ProductAPIBrandRawData").Replace("#id", string.IsNullOrEmpty(ProdCatCode) ? "0" : ProdCatCode));
+                                    DataTable ancestor = u.ToDataTable(ProductAncestorAPIBody, "AssetCode,ParentId");
                                     ProdCatCode = "";
-                                    if (dataTable2.Rows.Count > 0)
+                                    if (ancestor.Rows.Count > 0)
                                     {
-                                        foreach (DataRow rowParent in dataTable2.Rows)
+                                        foreach (DataRow rowParent in ancestor.Rows)
                                         {
                                             ProdCatCode = (string.IsNullOrEmpty(rowParent["ParentId"].ToString()) ? "" : rowParent["ParentId"].ToString());
                                             BrandCode = rowParent["AssetCode"].ToString();
@@ -500,8 +499,8 @@ namespace SyncOLSSMaster100
                             }
                             #region CheckModel
 
-                            DataOLSS.ProductModelDataTable dataTable1 = productModelTableAdapter.GetDataByDateNow(AssetCode);
-                            if (dataTable1.Count() == 0)
+                            DataOLSS.ProductModelDataTable modelData = productModelTableAdapter.GetDataByDateNow(AssetCode);
+                            if (modelData.Count() == 0)
                             {
                                 productModelTableAdapter.Insert(BrandCode, ProdModelCode, AssetName, BpkbTahun, ModelCode, "");
                             }
@@ -814,7 +813,7 @@ namespace SyncOLSSMaster100
                 sw.WriteLine(sb.ToString());
             }
         }
-        private void SetAndSendEmailMonitoring(DateTime sSync, DateTime lastSync)
+        private void SetAndSendEmailMonitoring(DateTime startSync, DateTime endSync)
         {
             if (!bool.Parse(u.GetConfigSetting("EmailMonitoringIsSend"))) { return; }
 
@@ -823,9 +822,9 @@ namespace SyncOLSSMaster100
             foreach (string s in emailsScheduleTime)
             {
                 int emailSchedule = int.Parse(s.Replace(":", "") + "00");
-                int runTime = int.Parse(sSync.ToString("HHmmss"));
-                int lastTime = int.Parse(lastSync.ToString("HHmmss"));
-                if (emailSchedule >= runTime && emailSchedule <= lastTime)
+                int startTime = int.Parse(startSync.ToString("HHmmss"));
+                int endTime = int.Parse(endSync.ToString("HHmmss"));
+                if (emailSchedule >= startTime && emailSchedule <= endTime)
                 {
                     string datelog = DateTime.UtcNow.Date.ToString("dd-MM-yyyy");
                     string path = new Utility().AppPath() + "\\Log\\Lorrolio_synclog_" + datelog + ".txt";
@@ -1061,14 +1060,14 @@ namespace SyncOLSSMaster100
             if (!isAPIBH)
             {
                 string field = "";
-                string message1 = "";
+                string fieldMessage = "";
                 foreach (DataRow fm in errorMessages.Rows)
                 {
                     field = fm["Field"].ToString();
-                    message1 = fm["Message"].ToString();
+                    fieldMessage = fm["Message"].ToString();
                 }
-                WriteLogException("Code : " + statusCode + ", Description : " + source + ", API, API Url : " + urlAPI + ", API Param : " + paramAPI + ", " + message + ", Field : " + field + ", Message : " + message1);
-                SendEmail(u.GetConfigSetting("EmailSubjectConditionFailed"), "Date occured, <b style='background-color:yellow;'>" + DateTime.Now.ToString("dd MMM yyyy HH:mm:ss") + "</b>.</br>Code&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;: " + statusCode + "</br>Description&nbsp;&nbsp;&nbsp;: " + source + ", API, " + message + ", Field : " + field + ", Message : " + message1);
+                WriteLogException("Code : " + statusCode + ", Description : " + source + ", API, API Url : " + urlAPI + ", API Param : " + paramAPI + ", " + message + ", Field : " + field + ", Message : " + fieldMessage);
+                SendEmail(u.GetConfigSetting("EmailSubjectConditionFailed"), "Date occured, <b style='background-color:yellow;'>" + DateTime.Now.ToString("dd MMM yyyy HH:mm:ss") + "</b>.</br>Code&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;: " + statusCode + "</br>Description&nbsp;&nbsp;&nbsp;: " + source + ", API, " + message + ", Field : " + field + ", Message : " + fieldMessage);
                 isSucces = false;
             }
             bool isDataNotFound = false;
