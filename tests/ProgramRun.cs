@@ -100,6 +100,8 @@ namespace SyncOLSSMaster100.Tests
 
             ProgramRun run = new ProgramRun { Started = DateTime.Now };
             ProcessStartInfo start = new ProcessStartInfo("dotnet", Path.Combine(folder, "SyncOLSSMaster100.dll")) { RedirectStandardOutput = true, RedirectStandardError = true };
+            // A proxy set for the machine would otherwise take the calls to the stand-in on loopback.
+            start.Environment["no_proxy"] = start.Environment["NO_PROXY"] = "127.0.0.1";
             prepare(folder, start.Environment);
             Process process = Process.Start(start);
             process.BeginErrorReadLine();
